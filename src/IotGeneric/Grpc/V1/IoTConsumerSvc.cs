@@ -6,6 +6,8 @@ using grpc = global::Grpc.Core;
 namespace IotGeneric.Grpc.V1 {
   public static partial class IoTConsumerSvc
   {
+    static readonly string __ServiceName = "iot_generic.grpc.v1.IoTConsumerSvc";
+
     /// <summary>Service descriptor</summary>
     public static global::Google.Protobuf.Reflection.ServiceDescriptor Descriptor
     {
@@ -13,6 +15,21 @@ namespace IotGeneric.Grpc.V1 {
       // descriptor. Adding or reordering services in the source contract changes which service
       // this picks, so the two must be kept in step.
       get { return global::IotGeneric.Grpc.V1.IotGenericSvcReflection.Descriptor.Services[0]; }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+    static void __Helper_SerializeMessage(global::Google.Protobuf.IMessage message, grpc::SerializationContext context)
+    {
+      #if !GRPC_DISABLE_PROTOBUF_BUFFER_SERIALIZATION
+      if (message is global::Google.Protobuf.IBufferMessage)
+      {
+        context.SetPayloadLength(message.CalculateSize());
+        global::Google.Protobuf.MessageExtensions.WriteTo(message, context.GetBufferWriter());
+        context.Complete();
+        return;
+      }
+      #endif
+      context.Complete(global::Google.Protobuf.MessageExtensions.ToByteArray(message));
     }
 
     /// <summary>
@@ -29,6 +46,41 @@ namespace IotGeneric.Grpc.V1 {
       /// </summary>
       public static readonly bool IsBufferMessage = typeof(global::Google.Protobuf.IBufferMessage).IsAssignableFrom(typeof(T));
     }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+    static T __Helper_DeserializeMessage<T>(grpc::DeserializationContext context, global::Google.Protobuf.MessageParser<T> parser) where T : global::Google.Protobuf.IMessage<T>
+    {
+      #if !GRPC_DISABLE_PROTOBUF_BUFFER_SERIALIZATION
+      if (__Helper_MessageCache<T>.IsBufferMessage)
+      {
+        return parser.ParseFrom(context.PayloadAsReadOnlySequence());
+      }
+      #endif
+      return parser.ParseFrom(context.PayloadAsNewBuffer());
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+    static readonly grpc::Marshaller<global::IotGeneric.Grpc.V1.DeviceData> __Marshaller_iot_generic_grpc_v1_DeviceData = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::IotGeneric.Grpc.V1.DeviceData.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+    static readonly grpc::Marshaller<global::Google.Protobuf.WellKnownTypes.Empty> __Marshaller_google_protobuf_Empty = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::Google.Protobuf.WellKnownTypes.Empty.Parser));
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+    static readonly grpc::Marshaller<global::IotGeneric.Grpc.V1.ProducerErrorParam> __Marshaller_iot_generic_grpc_v1_ProducerErrorParam = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::IotGeneric.Grpc.V1.ProducerErrorParam.Parser));
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+    static readonly grpc::Method<global::IotGeneric.Grpc.V1.DeviceData, global::Google.Protobuf.WellKnownTypes.Empty> __Method_PushDeviceData = new grpc::Method<global::IotGeneric.Grpc.V1.DeviceData, global::Google.Protobuf.WellKnownTypes.Empty>(
+        grpc::MethodType.Unary,
+        __ServiceName,
+        "PushDeviceData",
+        __Marshaller_iot_generic_grpc_v1_DeviceData,
+        __Marshaller_google_protobuf_Empty);
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+    static readonly grpc::Method<global::IotGeneric.Grpc.V1.ProducerErrorParam, global::Google.Protobuf.WellKnownTypes.Empty> __Method_NotifyErrors = new grpc::Method<global::IotGeneric.Grpc.V1.ProducerErrorParam, global::Google.Protobuf.WellKnownTypes.Empty>(
+        grpc::MethodType.Unary,
+        __ServiceName,
+        "NotifyErrors",
+        __Marshaller_iot_generic_grpc_v1_ProducerErrorParam,
+        __Marshaller_google_protobuf_Empty);
 
     /// <summary>Base class for server-side implementations of IoTConsumerSvc</summary>
     [grpc::BindServiceMethod(typeof(IoTConsumerSvc), "BindService")]
@@ -73,6 +125,30 @@ namespace IotGeneric.Grpc.V1 {
     /// <summary>Client for IoTConsumerSvc</summary>
     public partial class IoTConsumerSvcClient : grpc::ClientBase<IoTConsumerSvcClient>
     {
+      /// <summary>Creates a new client for IoTConsumerSvc</summary>
+      /// <param name="channel">The channel to use to make remote calls.</param>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public IoTConsumerSvcClient(grpc::ChannelBase channel) : base(channel)
+      {
+      }
+      /// <summary>Creates a new client for IoTConsumerSvc that uses a custom <c>CallInvoker</c>.</summary>
+      /// <param name="callInvoker">The callInvoker to use to make remote calls.</param>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public IoTConsumerSvcClient(grpc::CallInvoker callInvoker) : base(callInvoker)
+      {
+      }
+      /// <summary>Protected parameterless constructor to allow creation of test doubles.</summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      protected IoTConsumerSvcClient() : base()
+      {
+      }
+      /// <summary>Protected constructor to allow creation of configured clients.</summary>
+      /// <param name="configuration">The client configuration.</param>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      protected IoTConsumerSvcClient(ClientBaseConfiguration configuration) : base(configuration)
+      {
+      }
+
       /// <summary>
       ///*
       /// Summary: push data to a consumer
